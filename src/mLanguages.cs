@@ -14,7 +14,7 @@ namespace PeldeNor.AnyFileToPdfHelper
         public const string LANG_PROGRESS_STATUS = "Progress Status";
 
         /// <summary>
-        /// [X] is a placeholder, presumably replaced by a file name before display; the other
+        /// [X] is a placeholder, replaced by the file's name before display; the other
         /// fields are static but not readonly, so they can be reassigned at run time, unlike the
         /// const above.
         /// </summary>
